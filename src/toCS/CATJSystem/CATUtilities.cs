@@ -1,0 +1,10 @@
+using System;
+using java.util;
+
+namespace com.quavanex.catjsystem
+{
+  public class CATUtilities
+  {
+    public static void sort(Vector iVector) => iVector.Sort(StringComparer.Ordinal);
+  }
+}
