@@ -25,10 +25,9 @@ namespace com.quavanex.catjadministration
       CATNotification iNotification,
       object iData)
     {
-      int num = 1;
       string key = ((CATCellActionNotification) iNotification).getSelection()._key;
       CATTrace catTrace = CATTrace.getTrace(key);
-      catTrace.activate(catTrace.isActivated() ^ num != 0);
+      catTrace.activate(!catTrace.isActivated());
       _Traces.getKeyModel().refreshContent();
     }
 
