@@ -16,7 +16,7 @@ namespace com.quavanex.catjadministration
 
     public virtual void onCreate(CATDialog iSource, CATNotification iNotif, object iData)
     {
-      _Traces.setKeyModel((CATKeyTableModel) new CATJadTrace.TraceTableModel(this));
+      _Traces.setKeyModel(new TraceTableModel(this));
       _Traces.setSelectionMode(0);
     }
 
@@ -41,13 +41,13 @@ namespace com.quavanex.catjadministration
       [EditorBrowsable(EditorBrowsableState.Never)]
       private CATJadTrace _owner;
 
-      public override void getKeys(int iFirst, string[] oKeys) => java.lang.System.arraycopy((object) this._traces, iFirst, (object) oKeys, 0, oKeys.Length);
+      public override void getKeys(int iFirst, string[] oKeys) => java.lang.System.arraycopy(this._traces, iFirst, oKeys, 0, oKeys.Length);
 
       public override string getCell(string iKey, int iColumn) => iKey;
 
       public override int getColumnCount() => 1;
 
-      public override string getColumnTitle(int iColumn) => ((CATDialog) this._owner._Traces).getNLS("TraceName.Title", "Trace Name");
+      public override string getColumnTitle(int iColumn) => this._owner._Traces.getNLS("TraceName.Title", "Trace Name");
 
       public override int getKeyCount() => this._traces.Length;
 
